@@ -400,8 +400,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector
             if (e.PropertyName == nameof(IDevice.HasCalibration) && ConnectedDevice != null)
             {
                 // Sent as an extra state change once the calibration arrives; if the flag turns
-                // false, Unknown is reported.
-                ConnectionStateChanged?.Invoke(this, new ConnectionStateChangedEventArgs(ConnectedDevice.HasCalibration ? ConnectionState.DeviceCalibrationReady : ConnectionState.Unknown));
+                // false, the device needs calibration again.
+                ConnectionStateChanged?.Invoke(this, new ConnectionStateChangedEventArgs(ConnectedDevice.HasCalibration ? ConnectionState.DeviceReady : ConnectionState.DeviceNeedsCalibration));
             }
         }
 

@@ -55,7 +55,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
     /// <summary>
     /// The device type (always Ultra for simulated devices)
     /// </summary>
-    public DeviceType DeviceType => DeviceType.Ultra;
+    public DeviceType DeviceType => DeviceType.Simulator;
 
     /// <summary>
     /// The firmware version of the simulated device
@@ -123,7 +123,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
         SimulatedDeviceType = simulatedDeviceType;
         // Assistant devices start uncalibrated, so StartCalibration is needed before
         // HasCalibration turns true; every other type starts calibrated.
-        HasCalibration = simulatedDeviceType != DeviceType.Assistant;
+        HasCalibration = simulatedDeviceType != DeviceType.ColorMuse;
         BatteryState = new SimulatedBatteryState();
     }
 
@@ -167,9 +167,9 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
         {
             // These checks mirror the combinations SimulatedLabColor accepts; if the two drift
             // apart, a scan that passes here throws in the colour constructor.
-            case DeviceType.Assistant:
+            case DeviceType.ColorMuse:
                 // Assistant only supports 2-degree observer and D50 illuminant
-                if (observer != ObserverType.Degrees2)
+                if (observer != ObserverType.twoDeg)
                 {
                     // Failures are reported only through the callback and happen before any delay,
                     // so with a null callback a rejected scan passes silently.
@@ -185,20 +185,20 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
 
                 break;
             
-            case DeviceType.Mini:
+            case DeviceType.WelrevanMini:
                 // Mini supports dual illuminants with specific observer requirements
                 switch (illuminant)
                 {
                     // The guarded cases must come before the plain D50 and D65 cases, or a wrong
                     // observer would fall through to the accepted path.
-                    case Illuminant.D50 when observer != ObserverType.Degrees2:
+                    case Illuminant.D50 when observer != ObserverType.twoDeg:
                         // D50 illuminant requires 2-degree observer
                         completion?.Invoke(null,
                             new ArgumentOutOfRangeException(nameof(observer), observer,
                                 "Only 2 degrees observer supported for D50 illuminant"));
                         return;
                     
-                    case Illuminant.D65 when observer != ObserverType.Degrees10:
+                    case Illuminant.D65 when observer != ObserverType.tenDeg:
                         // D65 illuminant requires 10-degree observer
                         completion?.Invoke(null,
                             new ArgumentOutOfRangeException(nameof(observer), observer,
@@ -231,7 +231,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
     public void Disconnect()
     {
         // Raise disconnection event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceDisconnected));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Disconnected));
     }
 
     /// <summary>

@@ -157,8 +157,8 @@ public class SimulatedLabColor : Interfaces.ILabColor
         DeviceType = simulatedDeviceType;
         
         // Simulated ColorMuse measurement, 2-degree observer, D50 illuminant
-        if (simulatedDeviceType == DeviceType.Assistant
-            && observer == ObserverType.Degrees2
+        if (simulatedDeviceType == DeviceType.ColorMuse
+            && observer == ObserverType.twoDeg
             && illuminant == Illuminant.D50)
         {
             // Example: an Assistant scan with a 2-degree observer and D50 gives L 70.15, a* 37.38,
@@ -169,7 +169,7 @@ public class SimulatedLabColor : Interfaces.ILabColor
             // Every supported combination reports the same 45-degree geometry.
             Geometry = SimGeometry;
             Illuminant = Illuminant.D50;
-            ObserverType = ObserverType.Degrees2;
+            ObserverType = ObserverType.twoDeg;
             DisplayColor = new Models.RgbColor
             {
                 R = SimColorMuseRgbR,
@@ -178,8 +178,8 @@ public class SimulatedLabColor : Interfaces.ILabColor
             };
         }
         // Welrevan Mini, 2-degree observer, D50 illuminant
-        else if (simulatedDeviceType == DeviceType.Mini 
-                 && observer == ObserverType.Degrees2
+        else if (simulatedDeviceType == DeviceType.WelrevanMini 
+                 && observer == ObserverType.twoDeg
                  && illuminant == Illuminant.D50)
         {
             // A Mini under D50 with a 2-degree observer gives L 69.92, a* 40.23, b* 69.88 and RGB
@@ -189,7 +189,7 @@ public class SimulatedLabColor : Interfaces.ILabColor
             B = SimWelrevanMiniD50B;
             Geometry = SimGeometry;
             Illuminant = Illuminant.D50;
-            ObserverType = ObserverType.Degrees2;
+            ObserverType = ObserverType.twoDeg;
             DisplayColor = new Models.RgbColor
             {
                 R = SimWelrevanMiniD50RgbR,
@@ -198,8 +198,8 @@ public class SimulatedLabColor : Interfaces.ILabColor
             };
         }
         // Welrevan Mini, 10-degree observer, D65 illuminant
-        else if (simulatedDeviceType == DeviceType.Mini
-                 && observer == ObserverType.Degrees10
+        else if (simulatedDeviceType == DeviceType.WelrevanMini
+                 && observer == ObserverType.tenDeg
                  && illuminant == Illuminant.D65)
         {
             // A Mini under D65 with a 10-degree observer gives L 74.09, a* 25.25, b* 80.44 and RGB
@@ -209,7 +209,7 @@ public class SimulatedLabColor : Interfaces.ILabColor
             B = SimWelrevanMiniD65B;
             Geometry = SimGeometry;
             Illuminant = Illuminant.D65;
-            ObserverType = ObserverType.Degrees10;
+            ObserverType = ObserverType.tenDeg;
             DisplayColor = new Models.RgbColor
             {
                 R = SimWelrevanMiniD65RgbR,

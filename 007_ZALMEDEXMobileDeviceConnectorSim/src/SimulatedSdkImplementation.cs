@@ -66,18 +66,18 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         // Simulate connection process (for testing purposes)
         switch (method)
         {
-            case ConnectionMethod.ColorMuseMultiConnect:
+            case ConnectionMethod.SimulatedColorMuseMultiConnect:
                 // The task is not awaited, so ConnectStart returns at once and any progress comes
                 // only through ConnectionStateChanged events.
                 SimulateColorMuseMultiConnectAsync().ConfigureAwait(false);
                 break;
-            case ConnectionMethod.ColorMuseDirectConnect:
+            case ConnectionMethod.SimulatedColorMuseDirectConnect:
                 SimulateColorMuseDirectConnectAsync().ConfigureAwait(false);
                 break;
-            case ConnectionMethod.WelrevanStrongestSignal:
+            case ConnectionMethod.SimulatedWelrevanStrongestSignal:
                 SimulateWelrevanStrongestSignalAsync().ConfigureAwait(false);
                 break;
-            case ConnectionMethod.WelrevanDirectConnect:
+            case ConnectionMethod.SimulatedWelrevanDirectConnect:
                 SimulateWelrevanDirectConnectAsync().ConfigureAwait(false);
                 break;
             default:
@@ -101,7 +101,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         }
         
         // Raise connecting event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Connecting, 2));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ConnectingToDevice, 2));
         
         // Simulate a one-second connection delay for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -113,17 +113,17 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         _connectedDevice.ConnectionStateChanged += (_, args) => { ConnectionStateChanged?.Invoke(this, args); };
         
         // For ColorMuse devices (Assistant type), simulate calibration flow
-        if (simulatedDevice.SimulatedDeviceType == DeviceType.Assistant)
+        if (simulatedDevice.SimulatedDeviceType == DeviceType.ColorMuse)
         {
             // Raise connected event
-            ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceConnected, 2));
+            ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.GettingCalibration, 2));
         
             // Simulate a one-second calibration for testing purpose;
             await Task.Delay(OneSecond).ConfigureAwait(true);
         }
 
         // Raise calibrated event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Calibrated, 2));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceReady, 2));
     }
 
     /// <summary>
@@ -132,25 +132,25 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
     private async Task SimulateColorMuseMultiConnectAsync()
     {
         // Raise scanning event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for single device found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, 1));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, 1));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for two devices found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, TwoDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise connecting event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Connecting, 2));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ConnectingToDevice, 2));
         
         // Simulate a one-second connection for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -159,7 +159,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise pre-calibrating event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.PreCalibrating, 2));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.AwaitingConfirmation, 2));
         
         // Simulate a one-second connection for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -171,19 +171,19 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Simulate a connected ColorMuse device
-        _connectedDevice = new SimulatedDevice(DeviceType.Assistant);
+        _connectedDevice = new SimulatedDevice(DeviceType.ColorMuse);
     
         // Wire device disconnection handler to the proper event
         _connectedDevice.ConnectionStateChanged += (_, args) => { ConnectionStateChanged?.Invoke(this, args); };
 
         // Raise connected event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceConnected, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.GettingCalibration, TwoDevices));
         
         // Simulate a one-second connection for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
 
         // Raise calibrated event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Calibrated, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceReady, TwoDevices));
     }
 
     /// <summary>
@@ -192,7 +192,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
     private async Task SimulateColorMuseDirectConnectAsync()
     {
         // Raise scanning event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -203,8 +203,8 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         // Simulate two discovered ColorMuse devices
         _discoveredDevices =
         [
-            new SimulatedDevice(DeviceType.Assistant),
-            new SimulatedDevice(DeviceType.Assistant)
+            new SimulatedDevice(DeviceType.ColorMuse),
+            new SimulatedDevice(DeviceType.ColorMuse)
             {
                 Id = "EFGH-5678"
             }
@@ -222,7 +222,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         }
 
         // Raise looking for same device event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.LookingForSameDevice, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.FinishedScanningForDevices, TwoDevices));
     }
 
     /// <summary>
@@ -231,25 +231,25 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
     private async Task SimulateWelrevanStrongestSignalAsync()
     {
         // Raise scanning event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for single device found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, 1));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, 1));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for two devices found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, TwoDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise connecting event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Connecting, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ConnectingToDevice, TwoDevices));
         
         // Simulate a one-second connection for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -261,7 +261,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Prepare a connected Welrevan Mini device
-        _connectedDevice = new SimulatedDevice(DeviceType.Mini)
+        _connectedDevice = new SimulatedDevice(DeviceType.WelrevanMini)
         {
             Id = "WELREVAN-ABCD-1234"
         };
@@ -280,7 +280,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         _connectedDevice.ConnectionStateChanged += (_, args) => { ConnectionStateChanged?.Invoke(this, args); };
 
         // Raise calibrated event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Calibrated));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.DeviceReady));
     }
 
     /// <summary>
@@ -289,19 +289,19 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
     private async Task SimulateWelrevanDirectConnectAsync()
     {
         // Raise scanning event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for single device found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, 1));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, 1));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
         
         // Raise scanning event for two devices found
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.Scanning, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.ScanningForDevices, TwoDevices));
         
         // Simulate a one-second scanning for testing purpose;
         await Task.Delay(OneSecond).ConfigureAwait(true);
@@ -309,13 +309,13 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         // Simulate two discovered Welrevan devices
         _discoveredDevices =
         [
-            new SimulatedDevice(DeviceType.Mini)
+            new SimulatedDevice(DeviceType.WelrevanMini)
             {
                 // This Id is the same as in the strongest-signal flow, so one saved id can
                 // reconnect the device through either Welrevan method.
                 Id = "WELREVAN-ABCD-1234"
             },
-            new SimulatedDevice(DeviceType.Mini)
+            new SimulatedDevice(DeviceType.WelrevanMini)
             {
                 Id = "WELREVAN-EFGH-5678"
             }
@@ -332,6 +332,6 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         }
 
         // Raise looking for same device event
-        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.LookingForSameDevice, TwoDevices));
+        ConnectionStateChanged?.Invoke(this, new SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState.FinishedScanningForDevices, TwoDevices));
     }
 }

@@ -19,6 +19,13 @@ namespace ZALMEDEX.Mobile.APIClient.Helpers
 		/// </summary>
 		internal static string BaseUrl(this Environment environment)
 		{
+			// A set ZALMEDEX_API_BASE_URL points every environment at that service instead.
+			var baseUrl = System.Environment.GetEnvironmentVariable("ZALMEDEX_API_BASE_URL");
+			if (!string.IsNullOrWhiteSpace(baseUrl))
+			{
+				return baseUrl.TrimEnd('/');
+			}
+
 			switch (environment)
 			{
 				case Environment.Develop:

@@ -22,7 +22,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Simulator
         /// </summary>
         /// <param name="state">The Simulator SDK connection state</param>
         /// <param name="deviceCount">The Simulator SDK device count</param>
-        public SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState state, int deviceCount)
+        public SimulatorConnectionStateChangedEventArgs(SimulatorConnectionState state, int deviceCount = 0)
         {
             State = state;
             // Stored as given; negative values are not rejected.

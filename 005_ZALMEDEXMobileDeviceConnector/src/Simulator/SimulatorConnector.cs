@@ -125,17 +125,21 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Simulator
         /// <summary>
         /// Borrows the titles and hints of the real device for this method, then swaps in simulator
         /// pictures. Both Muse methods go to MuseConnector; every other method goes to
-        /// WelrevanConnector.
+        /// WelrevanConnector, and to MuseConnector for the calibration states it has no text for.
         /// </summary>
         public static ConnectionInstructions GetInstructions(ConnectionMethod method, ConnectionState state)
         {
             ConnectionInstructions instructions = method == ConnectionMethod.SimulatedColorMuseMultiConnect || method == ConnectionMethod.SimulatedColorMuseDirectConnect
                 ? MuseConnector.GetInstructions(state, method, _deviceCount)
-                : WelrevanConnector.GetInstructions(state, _deviceCount);
+                : WelrevanConnector.GetInstructions(state, _deviceCount) ?? MuseConnector.GetInstructions(state, method, _deviceCount);
 
             // Must follow the text lookup because it overwrites the image the real-device
-            // connector set.
-            ModifyInstructionImageResourceName(state, instructions);
+            // connector set; states with no text give null, as the real connectors do.
+            if (instructions != null)
+            {
+                ModifyInstructionImageResourceName(state, instructions);
+            }
+
             return instructions;
         }
 
@@ -173,6 +177,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Simulator
                     break;
                 case ConnectionState.DeviceReady:
                 case ConnectionState.DeviceNeedsCalibration:
+                case ConnectionState.CalibrationFailed:
+                case ConnectionState.DeviceIncompatible:
                     instructions.InstructionImageResourceName = ResourceHelper.ResourceName(SimulatorDeviceInfo, SimulatorImages.Connected.ToFilename());
                     break;
                 default:

@@ -3,15 +3,24 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Simulator
     /// <summary>
     /// List of image filenames used for the simulator device.
     /// Each platform should have a filename mapping extension.
+    /// Busy is shown while the simulator is scanning or connecting.
     /// </summary>
     public enum SimulatorImages
     {
         /// <summary>
-        /// Default, and any unlisted value, falls back to simulateddevice.png.
+        /// Simulator device
         /// </summary>
-        Default,
-        Busy,
-        Connected
+        Default = 0,
+
+        /// <summary>
+        /// Simulator device that is busy / scanning
+        /// </summary>
+        Busy = 1,
+
+        /// <summary>
+        /// Simulator device that is connected
+        /// </summary>
+        Connected = 2
     }
 
     /// <summary>

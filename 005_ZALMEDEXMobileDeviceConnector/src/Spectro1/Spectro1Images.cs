@@ -3,16 +3,29 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Spectro1
     /// <summary>
     /// List of image filenames used for Spectro 1.
     /// Each platform should have a filename mapping extension.
+    /// Follows the same four image steps as MuseImages: default, button, calibrate and connected.
     /// </summary>
     public enum Spectro1Images
     {
         /// <summary>
-        /// Default, and any unlisted value, maps to the base image name.
+        /// Spectro device that is generic (not connected)
         /// </summary>
-        Default,
-        Button,
-        Connected,
-        Calibrate
+        Default = 0,
+
+        /// <summary>
+        /// Spectro device (should press button)
+        /// </summary>
+        Button = 1,
+
+        /// <summary>
+        /// Spectro device (needs calibration)
+        /// </summary>
+        Calibrate = 2,
+
+        /// <summary>
+        /// Spectro device that is connected
+        /// </summary>
+        Connected = 3
     }
 
     /// <summary>
