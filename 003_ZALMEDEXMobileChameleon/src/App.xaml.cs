@@ -10,6 +10,10 @@ using Microsoft.AppCenter.Crashes;
 using System;
 using System.Linq;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+// App.xaml has no attribute of its own; this compiles every XAML file of the assembly.
+[assembly: XamlCompilation(XamlCompilationOptions.Compile)]
 
 namespace ZALMEDEX.Mobile.Chameleon
 {
@@ -52,7 +56,11 @@ namespace ZALMEDEX.Mobile.Chameleon
             deviceConnector.ButtonPressed += async (sender, e) => await navigationService.OnDeviceButtonPressedAsync().ConfigureAwait(false);
 
             // DeviceConnector - Enable Hardware Type
-            deviceConnector.EnableDeviceType(DeviceType.ANCCDevice);
+            deviceConnector.EnableDeviceType(DeviceType.ColorMuse);
+#if DEBUG
+            // Debug builds also offer the simulator, whose SDK the head registers.
+            deviceConnector.EnableDeviceType(DeviceType.Simulator);
+#endif
 
 
             // Default Selected Connection Method

@@ -22,7 +22,9 @@ namespace ZALMEDEX.Mobile.Chameleon.Controls
       Share,
       Check,
       Filter,
-      Info
+      Info,
+      AngleUp,
+      AngleRight
     }
 
     public static readonly BindableProperty IconProperty =
@@ -123,6 +125,12 @@ namespace ZALMEDEX.Mobile.Chameleon.Controls
           break;
         case Icons.Info:
           Text = "\uf05a";
+          break;
+        case Icons.AngleUp:
+          Text = "\uf106";
+          break;
+        case Icons.AngleRight:
+          Text = "\uf105";
           break;
         default:
           // Reached only by integer values cast to Icons that match no member. The exception

@@ -1,5 +1,4 @@
 using System;
-using Product = ZALMEDEX.Mobile.Models.Contracts.v1.Product;
 
 namespace ZALMEDEX.Mobile.Chameleon.Helpers
 {
@@ -13,13 +12,13 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         /// The value supplied here will be the default when the app is started.
         /// It is also the device that will be selected when the user presses the "Use Default" button.
         /// </summary>
-        internal const DeviceConnector.DeviceType DefaultDeviceType = DeviceConnector.DeviceType.ColorCatcher;
+        internal const DeviceConnector.DeviceType DefaultDeviceType = DeviceConnector.DeviceType.ColorMuse;
 
         /// <summary>
         /// The value supplied here will be the default connection type for the Spyder Checkr 5. The Spyder Checkr 5
         /// can be either "Wired" or "Wireless" (bluetooth).
         /// </summary>
-        internal const DeviceConnector.ConnectionMethod DefaultConnectionMethod = DeviceConnector.ConnectionMethod.Wireless;
+        internal const DeviceConnector.ConnectionMethod DefaultConnectionMethod = DeviceConnector.ConnectionMethod.DirectConnect;
 
         /// <summary>
         /// Determines if the user is able to select something other than Prd. This is normally set to <c>False</c>
@@ -31,7 +30,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         /// The value supplied here is the environment that will be used after the user selects "Use Default" from
         /// the events page.
         /// </summary>
-        internal const APIClient.Helpers.Environment DefaultEnvironment = APIClient.Helpers.Environment.Prd;
+        internal const APIClient.Helpers.Environment DefaultEnvironment = APIClient.Helpers.Environment.Production;
 
         /// <summary>
         /// Determines if the user is able to select something other than US.
@@ -50,7 +49,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         /// The value supplied here is the endpoint that will be used after the user selects "Use Default" from
         /// the events page.
         /// </summary>
-        internal const APIClient.Helpers.Endpoint DefaultEndpoint = APIClient.Helpers.Endpoint.US;
+        internal const APIClient.Helpers.Endpoint DefaultEndpoint = APIClient.Helpers.Endpoint.Yacht;
 
         #endregion
 

@@ -16,15 +16,15 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         /// <param name="deviceType">The device type to convert to its corresponding instrument type.</param>
         public static InstrumentType ToInstrumentType(this DeviceType deviceType)
         {
-            // Both Rm200 device variants map to the same instrument type.
+            // Both Muse-family device types map to the same instrument type.
             switch (deviceType)
             {
-                case DeviceType.Rm200Il:
-                case DeviceType.Rm200Lr:
-                    return InstrumentType.Rm200;
+                case DeviceType.ColorMuse:
+                case DeviceType.Spectro1:
+                    return InstrumentType.Muse;
 
-                case DeviceType.Cr400:
-                    return InstrumentType.Cr400;
+                case DeviceType.WelrevanMini:
+                    return InstrumentType.WelrevanMini;
 
                 // Any device type not listed here throws, so new DeviceType members need a case
                 // before they reach this method.

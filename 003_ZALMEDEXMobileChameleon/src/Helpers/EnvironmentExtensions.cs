@@ -20,14 +20,14 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
             // Unlisted environments throw rather than return a key.
             switch (environment)
             {
-                case Environment.Qualification:
+                case Environment.Acceptance:
                     return "";
-                case Environment.Staging:
+                case Environment.ProdStaging:
                     return "";
-                case Environment.Testing:
+                case Environment.Test:
                     return "";
                 // Development and Production share one key.
-                case Environment.Development:
+                case Environment.Develop:
                 case Environment.Production:
                     return "<api-key>";
                 default:

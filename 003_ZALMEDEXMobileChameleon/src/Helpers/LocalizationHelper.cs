@@ -40,9 +40,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
                 new Language {Name = "en", DisplayName = "English", NativeName = "English"}
             };
 
-            var assemblyName = typeof(Strings).FullName ?? "";
-            var assembly = Assembly.GetAssembly(typeof(Strings));
-            var manager = new ResourceManager(assemblyName, assembly);
+            var manager = Strings.ResourceManager;
 
             foreach (var culture in cultures)
             {

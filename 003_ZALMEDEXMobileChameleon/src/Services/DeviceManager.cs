@@ -68,7 +68,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
                     // A calibration failure shows the instructions for the interrupted connection
                     // flow of the selected device type and method, and skips the completion
                     // callback.
-                    var instructions = _deviceConnector.GetInstructions(_settings.SelectedDeviceType, _settings.SelectedConnectionMethod, ConnectionState.ConnectionFlowInterrupted);
+                    var instructions = _deviceConnector.GetInstructions(_settings.SelectedDeviceType, _settings.SelectedConnectionMethod, ConnectionState.CalibrationFailed);
                     await _navigation.ShowAlertAsync(instructions.InstructionTitle, instructions.InstructionDetail).ConfigureAwait(false);
                     return;
                 }
@@ -81,8 +81,8 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         {
             // Ci64 scans use a 10 degree observer under D50, every other device type uses 2
             // degrees under D65; AddMeasurement repeats this choice and both must stay in step.
-            var observerType = device.DeviceType == DeviceType.Ci64 ? ObserverType.Deg_10 : ObserverType.Deg_2;
-            var illuminant = device.DeviceType == DeviceType.Ci64 ? Illuminant.D50 : Illuminant.D65;
+            var observerType = device.DeviceType == DeviceType.WelrevanMini ? ObserverType.tenDeg : ObserverType.twoDeg;
+            var illuminant = device.DeviceType == DeviceType.WelrevanMini ? Illuminant.D50 : Illuminant.D65;
 
             _mainViewModel.IsBusy = true;
             device.StartColorScan(observerType, illuminant, async (scan, ex) =>

@@ -11,6 +11,6 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         /// The callbacks are supplied per press, one for a finished colour scan and one for a
         /// finished calibration.
         /// </summary>
-        Task OnButtonPressedAsync(BaseViewModel viewModel, Action onColorScanCompletion, Action onCalibratedCompletion);
+        Task OnButtonPressedAsync(BaseViewModel viewModel, Action onColorScanCompletion, Action onCalibratedCompletion = null);
     }
 }

@@ -45,6 +45,6 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         /// <summary>
         /// Returns the index of the chosen answer in the order given.
         /// </summary>
-        Task<int> ShowQuestionDialogAsync(string title, IEnumerable<string> answers);
+        Task<int> ShowQuestionDialogAsync(string title, params string[] answers);
     }
 }

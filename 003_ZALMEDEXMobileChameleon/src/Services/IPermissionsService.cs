@@ -16,8 +16,8 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         /// Each request reports its outcome only through the callbacks. The matching
         /// PermissionRequestCode identifies the result.
         /// </summary>
-        void RequestLocationPermission(Action onPermissionGranted, Action onPermissionDenied);
+        void RequestLocationPermission(Action onPermissionGranted, Action onPermissionDenied = null);
         void RequestEnableBluetooth(Action onEnabled, Action onCanceled);
-        void RequestEnableLocation(Action onEnabled, Action onCanceled);
+        void RequestEnableLocation(Action onEnabled, Action onCanceled = null);
     }
 }

@@ -83,8 +83,8 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
 
         public void AddMeasurement(IColorScan scan, string deviceId, DeviceType deviceType)
         {
-            var observerType = deviceType == DeviceType.Ci64 ? ObserverType.Deg_10 : ObserverType.Deg_2;
-            var illuminant = deviceType == DeviceType.Ci64 ? Illuminant.D50 : Illuminant.D65;
+            var observerType = deviceType == DeviceType.WelrevanMini ? ObserverType.tenDeg : ObserverType.twoDeg;
+            var illuminant = deviceType == DeviceType.WelrevanMini ? Illuminant.D50 : Illuminant.D65;
 
             // The Lab values are copied field by field into the app's own model so that only these
             // fields are serialised.

@@ -121,7 +121,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
             return (Application.Current.MainPage as Views.MainPage)?.ShowAlertAsync(title, message) ?? Task.CompletedTask;
         }
 
-        public Task<int> ShowQuestionDialogAsync(string title, IEnumerable<string> answers)
+        public Task<int> ShowQuestionDialogAsync(string title, params string[] answers)
         {
             // -1 means no answer was chosen because no MainPage was available.
             return (Application.Current.MainPage as Views.MainPage)?.ShowQuestionDialogAsync(title, answers) ?? Task.FromResult(-1);

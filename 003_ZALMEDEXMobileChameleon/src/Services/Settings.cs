@@ -13,7 +13,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
 
         public DeviceType SelectedDeviceType
         {
-            get => (DeviceType)_settingsService.GetProperty((int)DeviceType.Ci7);
+            get => (DeviceType)_settingsService.GetProperty((int)DeviceType.ColorMuse);
             set
             {
                 _settingsService.StoreProperty((int)value);
@@ -23,7 +23,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
 
         public ConnectionMethod SelectedConnectionMethod
         {
-            get => (ConnectionMethod)_settingsService.GetProperty((int)ConnectionMethod.Usb);
+            get => (ConnectionMethod)_settingsService.GetProperty((int)ConnectionMethod.DirectConnect);
             set
             {
                 _settingsService.StoreProperty((int)value);
@@ -34,9 +34,9 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         public APIClient.Helpers.Endpoint SelectedEndpoint
         {
 #if DEBUG
-            get => (APIClient.Helpers.Endpoint)_settingsService.GetProperty((int)APIClient.Helpers.Endpoint.UsDev);
+            get => (APIClient.Helpers.Endpoint)_settingsService.GetProperty((int)APIClient.Helpers.Endpoint.Yacht);
 #else
-            get => APIClient.Helpers.Endpoint.UsDev;
+            get => APIClient.Helpers.Endpoint.Yacht;
 #endif
             set
             {
@@ -84,9 +84,9 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
             get
             {
 #if DEBUG
-                return (APIClient.Helpers.Environment)_settingsService.GetProperty((int)APIClient.Helpers.Environment.Dev);
+                return (APIClient.Helpers.Environment)_settingsService.GetProperty((int)APIClient.Helpers.Environment.Develop);
 #else
-                return APIClient.Helpers.Environment.Dev;
+                return APIClient.Helpers.Environment.Develop;
 #endif
             }
             set

@@ -45,8 +45,8 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
         private ImageSource _instructionImage;
         private string _instructionDetail;
         private ObservableCollection<IDevice> _discoveredDevices;
-        private ConnectionState _currentState = ConnectionState.NotConnected;
-        private ConnectionState _instructionState = ConnectionState.NotConnected;
+        private ConnectionState _currentState = ConnectionState.Disconnected;
+        private ConnectionState _instructionState = ConnectionState.Disconnected;
 
         /// <summary>
         /// FadeInstructions is only raised when the instruction state actually changes.
@@ -231,7 +231,7 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
 
             // Device is only read in these two states, where a connected device is expected; it is
             // stored so it can be found again.
-            if (_currentState == ConnectionState.CalibrationDeviceDetected || _currentState == ConnectionState.Connected)
+            if (_currentState == ConnectionState.DeviceNeedsCalibration || _currentState == ConnectionState.DeviceReady)
             {
                 string name = _localStorageHelper.GetFriendlyName(device);
                 _localStorageHelper.StoreConnectedDevice(device.DeviceType, device.Id);
@@ -239,13 +239,13 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
 
             switch (_currentState)
             {
-                case ConnectionState.Opening:
-                case ConnectionState.Connecting:
-                case ConnectionState.Connected:
-                case ConnectionState.SendingMeasurementCommand:
+                case ConnectionState.ScanningForDevices:
+                case ConnectionState.ConnectingToDevices:
+                case ConnectionState.DeviceReady:
+                case ConnectionState.GettingCalibration:
                     _mainViewModel.IsBusy = true;
                     break;
-                case ConnectionState.DiscoveredMultipleDevices:
+                case ConnectionState.FinishedScanningForDevices:
                     _mainViewModel.IsBusy = false;
                     DiscoveredDevices = _deviceConnector.DiscoveredDevices;
                     break;
@@ -253,17 +253,17 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
                 // screen, not the failure.
                 case ConnectionState.NoDevicesFound:
                     _mainViewModel.IsBusy = false;
-                    _currentState = ConnectionState.NotConnected;
+                    _currentState = ConnectionState.Disconnected;
                     ShowConnectionAlert(Resources.Strings.ConnectNoDevicesFoundTitle, Resources.Strings.ConnectNoDevicesFoundMessage, false);
                     break;
-                case ConnectionState.ConnectionTimedOut:
+                case ConnectionState.TimeOut:
                     _mainViewModel.IsBusy = false;
-                    _currentState = ConnectionState.NotConnected;
+                    _currentState = ConnectionState.Disconnected;
                     ShowConnectionAlert(Resources.Strings.ConnectTimeOutTitle, Resources.Strings.ConnectTimeOutMessage, false);
                     break;
                 case ConnectionState.InitializationFailed:
                     _mainViewModel.IsBusy = false;
-                    _currentState = ConnectionState.NotConnected;
+                    _currentState = ConnectionState.Disconnected;
                     // Init failure picks a message based on whether internet access is available.
                     ShowConnectionAlert(Resources.Strings.ConnectInitFailedTitle, Connectivity.NetworkAccess == NetworkAccess.Internet ? Resources.Strings.ConnectInitFailedMessage : Resources.Strings.ConnectInitFailedNoInternetMessage, true);
                     break;
@@ -313,7 +313,7 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
                 var newImage = instruction.InstructionImageResourceName != _instructionImageResourceName;
                 string newImageTag = newImage ? IncludeImageInFade : null;
                 // The device-list tag overrides the image tag in the multiple-device state.
-                string tag = _instructionState == ConnectionState.DiscoveredMultipleDevices ? ShowDiscoveredDevices : newImageTag;
+                string tag = _instructionState == ConnectionState.FinishedScanningForDevices ? ShowDiscoveredDevices : newImageTag;
                 _instructionImageResourceName = instruction.InstructionImageResourceName;
 
                 // Hide
@@ -379,7 +379,7 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
 
             // The not-connected screen is built locally and names the selected device type; the
             // settings hint only appears when more than one device type is available.
-            if (_instructionState == ConnectionState.NotConnected)
+            if (_instructionState == ConnectionState.Disconnected)
             {
                 instruction.InstructionTitle = Resources.Strings.ConnectStartTitle.Replace("{devicetype}", deviceInfo.Name);
                 instruction.InstructionImageResourceName = deviceInfo.ImageResourceName;

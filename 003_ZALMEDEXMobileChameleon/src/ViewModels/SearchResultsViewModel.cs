@@ -9,6 +9,7 @@ using ZALMEDEX.Mobile.Chameleon.Helpers;
 using ZALMEDEX.Mobile.Chameleon.Models;
 using ZALMEDEX.Mobile.Chameleon.Resources;
 using ZALMEDEX.Mobile.Chameleon.Services;
+using ZALMEDEX.Mobile.Models;
 using ZALMEDEX.Mobile.Models.BankSearch;
 using ZALMEDEX.Mobile.Models.MobileApi;
 using Xamarin.Essentials;
@@ -189,10 +190,12 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
 
             var apiResults = await _mobileApiClient.LabBankSearchAsync(
                 new[] {labCoordinates},
+                formulaType: FormulaType.Solid,
                 instrumentType: lab.DeviceType.ToInstrumentType(),
-                tolerance: 9,
-                familyIds: AvailableProducts.Where(p => p.IsSelected).Select(p => p.Product.GetFamilyProductNumber()).ToList(),
-                colorBooks: ColorPalettes.Where(p => p.IsSelected).Select(p => p.Name).ToList()).ConfigureAwait(true);
+                maxCandidatesReturned: Constants.MaxSearchResults,
+                maxColorDistance: 9,
+                filterFamilyProductNumbers: AvailableProducts.Where(p => p.IsSelected).Select(p => p.Product.GetFamilyProductNumber()).ToList(),
+                filterColorPalettes: ColorPalettes.Where(p => p.IsSelected).Select(p => p.Name).ToList()).ConfigureAwait(true);
 
             return apiResults.Candidates.Select(SearchResultModel.FromBankSearchCandidate).ToList();
         }

@@ -330,7 +330,7 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
         {
             // Only the Connected and Measuring states count as having a device; every other state
             // clears it.
-            ConnectedDevice = e.ConnectionState == ConnectionState.Connected || e.ConnectionState == ConnectionState.Measuring ? _deviceConnector.ConnectedDevice : null;
+            ConnectedDevice = e.ConnectionState == ConnectionState.DeviceReady || e.ConnectionState == ConnectionState.DeviceNeedsCalibration ? _deviceConnector.ConnectedDevice : null;
         }
     }
 }

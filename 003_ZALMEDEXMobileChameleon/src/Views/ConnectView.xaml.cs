@@ -3,6 +3,7 @@ using ZALMEDEX.Mobile.DeviceConnector.Models;
 using System.Threading.Tasks;
 using System.Collections.Generic;
 using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
 using ZALMEDEX.Mobile.Chameleon.ViewModels ;
 namespace ZALMEDEX.Mobile.Chameleon.Views
 {

@@ -65,7 +65,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Views
 
             // Read on each appearance, as the insets are only known once the page is on screen;
             // they feed the bar and button offsets.
-            _safeAreaInsets = Page.SafeAreaInsets(On<iOS>());
+            _safeAreaInsets = Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.SafeAreaInsets(On<Xamarin.Forms.PlatformConfiguration.iOS>());
 	    }
 
         protected override bool OnBackButtonPressed()

@@ -1,4 +1,3 @@
-using ZALMEDEX.Helpers.Localization.Interfaces;
 using ZALMEDEX.Mobile.Chameleon.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,10 +1,4 @@
 using ZALMEDEX.Mobile.APIClient;
-using ZALMEDEX.Mobile.Chameleon.ViewModels.AppSetup;
-using ZALMEDEX.Mobile.Chameleon.ViewModels.Base;
-using ZALMEDEX.Mobile.Chameleon.ViewModels.Startup;
-using ZALMEDEX.Mobile.Chameleon.Views.Base;
-using ZALMEDEX.Mobile.Chameleon.Views.Navigation;
-using ZALMEDEX.Mobile.Common;
 using Autofac;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -62,7 +62,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Interfaces
         /// <summary>
         /// Start calibration
         /// </summary>
-        void StartCalibration(Action<bool, Exception> completion);
+        void StartCalibration(Action<bool, Exception> completion = null);
 
         /// <summary>
         /// Start color scan which will return device-based result (IColorScan) with sensor values
