@@ -58,7 +58,9 @@ namespace ZALMEDEX.Mobile.Chameleon
             // DeviceConnector - Enable Hardware Type
             deviceConnector.EnableDeviceType(DeviceType.ColorMuse);
 #if DEBUG
-            // Debug builds also offer the simulator, whose SDK the head registers.
+            // Debug builds also offer the other types whose SDKs the head registers.
+            deviceConnector.EnableDeviceType(DeviceType.WelrevanMini);
+            deviceConnector.EnableDeviceType(DeviceType.Spectro1);
             deviceConnector.EnableDeviceType(DeviceType.Simulator);
 #endif
 

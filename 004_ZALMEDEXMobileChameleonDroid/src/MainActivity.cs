@@ -6,6 +6,10 @@ using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using ZALMEDEX.Mobile.Chameleon.Droid.Services;
 using ZALMEDEX.Mobile.DeviceConnector.Simulator;
+using ZALMEDEX.Mobile.DeviceConnector.Variable;
+using ZALMEDEX.Mobile.DeviceConnector.Variable.Android;
+using ZALMEDEX.Mobile.DeviceConnector.Welrevan;
+using ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android;
 
 namespace ZALMEDEX.Mobile.Chameleon.Droid
 {
@@ -27,6 +31,8 @@ namespace ZALMEDEX.Mobile.Chameleon.Droid
 
             // Device SDKs the connector resolves through DependencyService.
             DependencyService.Register<ISimulatedSdk, SimulatedSdkImplementation>();
+            DependencyService.Register<IWelrevanSdk, WelrevanSdkImplementation>();
+            DependencyService.Register<IVariableTechSdk, VariableTechSdkImplementation>();
 
             LoadApplication(new App());
         }

@@ -24,7 +24,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
         private string _friendlyName;
         private WelrevanDeviceState _state;
 
-        public DeviceType DeviceType => DeviceType.WelrevanXSeries;
+        public DeviceType DeviceType => DeviceType.WelrevanMini;
 
         public string Id => _device?.Address ?? _bluetoothDevice.Address;
 
@@ -116,7 +116,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 case Illuminant.D50:
                     ni = 1;
 
-                    if (observer != ObserverType.TwoDegrees)
+                    if (observer != ObserverType.twoDeg)
                     {
                         completion(null, new ArgumentOutOfRangeException(nameof(observer), observer, "Only 2 degrees observer supported for D50 illuminant"));
                         return;
@@ -126,7 +126,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 case Illuminant.D65:
                     ni = 2;
 
-                    if (observer != ObserverType.TenDegrees)
+                    if (observer != ObserverType.tenDeg)
                     {
                         completion(null, new ArgumentOutOfRangeException(nameof(observer), observer, "Only 10 degrees observer supported for D65 illuminant"));
                         return;
@@ -167,7 +167,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
         public void OnBluetoothError(int p0, string error)
         {
             BluetoothError = error;
-            State = WelrevanDeviceState.Error;
+            State = WelrevanDeviceState.BluetoothError;
         }
 
         public void OnConnectingStarted()
@@ -186,7 +186,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
 
         public void OnDeviceReady()
         {
-            State = WelrevanDeviceState.Connected;
+            State = WelrevanDeviceState.Ready;
             RefreshBatteryState();
         }
 

@@ -9,7 +9,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
         private readonly Com.Welrevan.Nixsensor_lib.WelrevanScannedColor _scan;
         private double[] _lab;
 
-        public DeviceType DeviceType => DeviceType.WelrevanXSeries;
+        public DeviceType DeviceType => DeviceType.WelrevanMini;
 
         public double L => Lab[0];
 

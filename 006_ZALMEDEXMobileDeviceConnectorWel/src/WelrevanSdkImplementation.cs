@@ -79,7 +79,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
             var startTime = DateTime.UtcNow.Ticks;
             _scanStartTime = startTime;
 
-            ConnectionState = WelrevanConnectionState.Searching;
+            ConnectionState = WelrevanConnectionState.ScanningForDevices;
 
             _scanner.StartDevicesScan(this, (long)(timeout * 1000));
 
@@ -97,7 +97,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 if (DiscoveredDevices.Count == 0)
                 {
                     ConnectionError?.Invoke(this, new ExceptionEventArgs(new NoDevicesFoundException()));
-                    ConnectionState = WelrevanConnectionState.NotConnected;
+                    ConnectionState = WelrevanConnectionState.Disconnected;
                     return;
                 }
 
@@ -107,7 +107,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 {
                     if (DiscoveredDevices.FirstOrDefault(d => d.Id == lastUsedDeviceId) is WelrevanDevice lastUsedDevice)
                     {
-                        ConnectionState = WelrevanConnectionState.Connecting;
+                        ConnectionState = WelrevanConnectionState.ConnectingToDevice;
                         DiscoveredDevices.Clear();
                         ConnectToDevice(lastUsedDevice);
                         return;
@@ -115,9 +115,9 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 }
 
                 // Let the user choose unless automatic or only 1 device found
-                if (method != ConnectionMethod.Automatic && DiscoveredDevices.Count > 1)
+                if (method != ConnectionMethod.StrongestSignal && DiscoveredDevices.Count > 1)
                 {
-                    ConnectionState = WelrevanConnectionState.MultipleDevicesFound;
+                    ConnectionState = WelrevanConnectionState.FinishedScanningForDevices;
                     return;
                 }
 
@@ -127,7 +127,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                         .OrderByDescending(d => d.SignalStrength)
                         .FirstOrDefault(d => !((d as WelrevanDevice)?.IsApiLocked ?? true)) as WelrevanDevice;
 
-                ConnectionState = WelrevanConnectionState.Connecting;
+                ConnectionState = WelrevanConnectionState.ConnectingToDevice;
                 DiscoveredDevices.Clear();
                 ConnectToDevice(mostNearDevice);
             }
@@ -137,7 +137,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
         {
             _scanner?.StopDevicesScan();
             _scanStartTime = 0;
-            ConnectionState = WelrevanConnectionState.NotConnected;
+            ConnectionState = WelrevanConnectionState.Disconnected;
         }
 
         public void Connect(IDevice device)
@@ -171,7 +171,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 }
             }
 
-            ConnectionState = WelrevanConnectionState.Searching;
+            ConnectionState = WelrevanConnectionState.ScanningForDevices;
         }
 
         /// <summary>
@@ -197,16 +197,16 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
             switch (e.State)
             {
                 case WelrevanDeviceState.Connecting:
-                    ConnectionState = WelrevanConnectionState.Connecting;
+                    ConnectionState = WelrevanConnectionState.ConnectingToDevice;
                     break;
-                case WelrevanDeviceState.Connected:
-                    ConnectionState = WelrevanConnectionState.Connected;
+                case WelrevanDeviceState.Ready:
+                    ConnectionState = WelrevanConnectionState.DeviceReady;
                     break;
                 case WelrevanDeviceState.ApiLocked:
-                    ConnectionState = WelrevanConnectionState.ApiLocked;
+                    ConnectionState = WelrevanConnectionState.DeviceIncompatible;
                     break;
                 case WelrevanDeviceState.Disconnected:
-                    ConnectionState = WelrevanConnectionState.NotConnected;
+                    ConnectionState = WelrevanConnectionState.Disconnected;
                     break;
             }
         }

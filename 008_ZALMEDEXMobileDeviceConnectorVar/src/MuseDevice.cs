@@ -17,7 +17,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
     /// </summary>
     public sealed class MuseDevice : VariableDevice, IOnCalibrationResultListener, IOnColorCaptureListener, IOnErrorListener
     {
-        public override DeviceType DeviceType => DeviceType.Muse;
+        public override DeviceType DeviceType => DeviceType.ColorMuse;
 
         private Action<bool, Exception> _calibrationCompletion;
         private Action<IColorScan, Exception> _colorScanCompletion;
@@ -46,7 +46,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 
             // Only a 2 degree observer under D50 is accepted; other values fail at once without
             // contacting the instrument.
-            if (observer != ObserverType.Observer2)
+            if (observer != ObserverType.twoDeg)
             {
                 completion(null, new ArgumentOutOfRangeException(nameof(observer), observer, null));
                 return;
@@ -101,7 +101,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
                 DebugHelper.WriteLine("Variable.Android: Color scan completed");
                 // With no pending request, such as a button-started capture, the scan is
                 // discarded.
-                _colorScanCompletion?.Invoke(new VariableColorScan(p1, DeviceType.Muse), null);
+                _colorScanCompletion?.Invoke(new VariableColorScan(p1, DeviceType.ColorMuse), null);
                 _colorScanCompletion = null;
             }
         }

@@ -47,7 +47,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 
             // Only a 2 degree observer under D50 is accepted for capture; any other pair completes
             // at once with an ArgumentOutOfRangeException and no scan is requested.
-            if (observer != ObserverType.Observer2)
+            if (observer != ObserverType.twoDeg)
             {
                 completion(null, new ArgumentOutOfRangeException(nameof(observer), observer, null));
                 return;

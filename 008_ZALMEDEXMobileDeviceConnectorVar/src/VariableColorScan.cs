@@ -42,9 +42,9 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
         {
             switch (observer)
             {
-                case ObserverType.Observer2:
+                case ObserverType.twoDeg:
                     return Observer.TwoDegree;
-                case ObserverType.Observer10:
+                case ObserverType.tenDeg:
                     return Observer.TenDegree;
                 default:
                     throw new System.Exception("Unsupported Observer");

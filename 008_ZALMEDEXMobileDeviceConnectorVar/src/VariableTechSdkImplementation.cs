@@ -10,7 +10,7 @@ using Android.App;
 using Android.Bluetooth;
 using Com.Variable;
 using Com.Variable.Bluetooth;
-using Com.Variable.Configuration;
+using static Com.Variable.Configuration;
 using Com.Variable.Error;
 
 namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
@@ -71,7 +71,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 		{
 			_onComplete = onComplete;
 			
-			InvokeConnectionStateChanged(VariableConnectionState.Initializing, 0);
+			InvokeConnectionStateChanged(VariableConnectionState.ScanningForDevices, 0);
 			
 			// Initialize Variable Color SDK
 			Com.Variable.Variable.Initialize(new Builder(Application.Context).SetDeveloperToken(apiKey).Create(), this, this);
@@ -89,7 +89,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 			_lastUsedDeviceId = lastUsedDeviceId;
 			
 			DebugHelper.WriteLine("Variable.Android: Starting device discovery");
-			InvokeConnectionStateChanged(VariableConnectionState.Initializing, 0);
+			InvokeConnectionStateChanged(VariableConnectionState.ScanningForDevices, 0);
 			
 			// Does nothing if Initialize has not completed yet, because _sdk is still null.
 			_sdk?.ConnectionManager?.DiscoverBluetoothDevices(this, this);
@@ -102,7 +102,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 	        if (device is VariableDevice variableDevice && variableDevice.BluetoothDevice != null)
 	        {
 				DebugHelper.WriteLine("Variable.Android: Connecting to device with Id " + variableDevice.Id);
-				InvokeConnectionStateChanged(VariableConnectionState.Connecting, DiscoveredDevicesCount);
+				InvokeConnectionStateChanged(VariableConnectionState.ConnectingToDevices, DiscoveredDevicesCount);
 				_sdk?.ConnectionManager?.Connect(variableDevice.BluetoothDevice, this, this);
 			}
 		}
@@ -158,7 +158,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 		public void OnDeviceReady(IColorInstrument instrument)
 		{
 			DebugHelper.WriteLine("Variable.Android: Device is ready");
-			InvokeConnectionStateChanged(VariableConnectionState.Connected, 0);
+			InvokeConnectionStateChanged(VariableConnectionState.DeviceReady, 0);
 		}
 
 		public void OnStateChange(int previousState, int state, Java.Lang.Object data)
@@ -277,7 +277,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 				if (DiscoveredDevices.Count > 1)
 				{
 					// Multiple devices are discovered
-					InvokeConnectionStateChanged(VariableConnectionState.DiscoveringComplete, DiscoveredDevices.Count);
+					InvokeConnectionStateChanged(VariableConnectionState.FinishedScanningForDevices, DiscoveredDevices.Count);
 					return;
 				}
 
@@ -288,15 +288,15 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
 
 		private static async Task<List<VariableDevice>> GetDiscoveredDevicesOfTypeAsync(DeviceType deviceType, ICollection<BluetoothDevice> peripherals)
 		{
-			// Any type other than ColorMuse, including ColorMuseOrSpectro1, filters on the
-			// Spectro1 prefix; unnamed peripherals are kept only for ColorMuseOrSpectro1.
+			// Any type other than ColorMuse filters on the
+			// Spectro1 prefix; unnamed peripherals are kept only for Spectro1.
 			var prefix = deviceType == DeviceType.ColorMuse ? PrefixColorMuse : PrefixSpectro1;
 			DebugHelper.WriteLine($"Variable.Android: {peripherals.Count} peripherals found, showing devices with prefix '{prefix}'");
 			
 			var discoveredDevices = new List<VariableDevice>();
 			foreach (var peripheral in peripherals.Where(
 				p => (p.Name != null && p.Name.StartsWith(prefix, StringComparison.InvariantCulture))
-				     || (p.Name == null && deviceType == DeviceType.ColorMuseOrSpectro1)))
+				     || (p.Name == null && deviceType == DeviceType.Spectro1)))
 			{
 				DebugHelper.WriteLine("Variable.Android: Name: " + peripheral.Name + ", Address: " + peripheral.Address);
 				

@@ -23,6 +23,27 @@ namespace Android.App
         Ok = -1
     }
 
+    public class Application : ContextWrapper
+    {
+        static readonly Application Current = new Application();
+
+        /// <summary>The application's context, as Android hands it to every part of the app.</summary>
+        public static Context Context => Current;
+    }
+
+    public abstract class Service : ContextWrapper
+    {
+        protected Service()
+        {
+        }
+
+        protected Service(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
+        public abstract Android.OS.IBinder OnBind(Intent intent);
+    }
+
     public class Activity : ContextWrapper
     {
         public bool IsFinishing { get; private set; }
@@ -69,6 +90,14 @@ namespace Android.Content
 {
     public class Context : Java.Lang.Object
     {
+        public Context()
+        {
+        }
+
+        protected Context(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
+
         public const string LocationService = "location";
 
         public virtual Permission CheckSelfPermission(string permission) => Permission.Granted;
@@ -79,6 +108,13 @@ namespace Android.Content
 
     public class ContextWrapper : Context
     {
+        public ContextWrapper()
+        {
+        }
+
+        protected ContextWrapper(IntPtr javaReference, Android.Runtime.JniHandleOwnership transfer) : base(javaReference, transfer)
+        {
+        }
     }
 
     public class Intent : Java.Lang.Object

@@ -143,4 +143,30 @@ namespace Android.OS
     public sealed class Bundle : Java.Lang.Object
     {
     }
+
+    public interface IBinder : Android.Runtime.IJavaObject
+    {
+    }
+
+    public sealed class Parcel : Java.Lang.Object
+    {
+    }
+
+    [Flags]
+    public enum ParcelableWriteFlags
+    {
+        None = 0,
+        ReturnValue = 1
+    }
+
+    public interface IParcelable : Android.Runtime.IJavaObject
+    {
+        int DescribeContents();
+
+        void WriteToParcel(Parcel dest, ParcelableWriteFlags flags);
+    }
+
+    public interface IParcelableCreator : Android.Runtime.IJavaObject
+    {
+    }
 }

@@ -32,6 +32,7 @@ namespace Xamarin.Forms.Platform.Android
         List<Line> _shownLines = new List<Line>();
         string _lastRender;
         string _lastPrinted;
+        int _changedAt;
 
         public TextScreen(FormsAppCompatActivity activity, Application application)
         {
@@ -113,15 +114,21 @@ namespace Xamarin.Forms.Platform.Android
                 text = screen.Append("===").ToString();
             }
 
-            // Printed once animations have ended and it has stayed the same for one refresh.
-            if (text == _lastRender && text != _lastPrinted && !LooperTicker.Running)
+            // Printed once it has stayed the same for a refresh with no animation running, or for
+            // a second while one runs on (a busy spinner), so transitions show only their end.
+            var now = Environment.TickCount;
+            if (text != _lastRender)
+            {
+                _lastRender = text;
+                _changedAt = now;
+            }
+            else if (text != _lastPrinted && (!LooperTicker.Running || now - _changedAt >= 1000))
             {
                 _lastPrinted = text;
                 _shownLines = _lines;
                 Print(text);
             }
 
-            _lastRender = text;
             _main.PostDelayed(Refresh, 100);
         }
 

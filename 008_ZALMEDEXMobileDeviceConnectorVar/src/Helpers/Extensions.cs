@@ -16,35 +16,35 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android.Helpers
 		{
 			if (illuminants.Equals(Illuminants.A))
 			{
-				return Illuminant.StandardIlluminantA;
+				return Illuminant.A;
 			}
 			if (illuminants.Equals(Illuminants.B))
 			{
-				return Illuminant.StandardIlluminantB;
+				return Illuminant.B;
 			}
 			if (illuminants.Equals(Illuminants.C))
 			{
-				return Illuminant.StandardIlluminantC;
+				return Illuminant.C;
 			}
 			if (illuminants.Equals(Illuminants.D50))
 			{
-				return Illuminant.StandardIlluminantD50;
+				return Illuminant.D50;
 			}
 			if (illuminants.Equals(Illuminants.D65))
 			{
-				return Illuminant.StandardIlluminantD65;
+				return Illuminant.D65;
 			}
 			if (illuminants.Equals(Illuminants.F11))
 			{
-				return Illuminant.StandardIlluminantF11;
+				return Illuminant.F11;
 			}
 			if (illuminants.Equals(Illuminants.F2))
 			{
-				return Illuminant.StandardIlluminantF2;
+				return Illuminant.F2;
 			}
 			if (illuminants.Equals(Illuminants.F7))
 			{
-				return Illuminant.StandardIlluminantF7;
+				return Illuminant.F7;
 			}
 
 			throw new ArgumentOutOfRangeException(nameof(illuminants), illuminants, "Unsupported Illuminant type");
@@ -58,11 +58,11 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android.Helpers
 		{
 			if (observer.Equals(Observer.TwoDegree))
 			{
-				return ObserverType.TwoDegrees;
+				return ObserverType.twoDeg;
 			}
 			if (observer.Equals(Observer.TenDegree))
 			{
-				return ObserverType.TenDegrees;
+				return ObserverType.tenDeg;
 			}
 
 			throw new ArgumentOutOfRangeException(nameof(observer), observer, "Unsupported Observer type");

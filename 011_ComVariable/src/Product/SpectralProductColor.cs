@@ -9,33 +9,6 @@ using IList = System.Collections.IList;
 namespace Com.Variable.Product
 {
     /// <summary>
-    /// Managed view of the Java interface com.variable.product.SpectralProductColor. Java objects
-    /// that implement it reach .NET through ISpectralProductColorInvoker below.
-    /// </summary>
-    [Register("com/variable/product/SpectralProductColor")]
-    public interface ISpectralProductColor: IProductColor, IColorSearchTerm
-    {
-        #region ISpectralProductColor Interface
-        /// <summary>
-        /// The third Register argument names the static method that the runtime calls to get the
-        /// native callback for this getter. If a handler is renamed, the matching string here must
-        /// change with it.
-        /// </summary>
-        SpectralCurve SpectralCurve { [Register("getSpectralCurve", "()Lcom/variable/color/SpectralCurve;", "GetGetSpectralCurveHandler")] get; }
-
-        /// <summary>
-        /// The JNI signature string must match the Java method exactly. A mismatch is only detected
-        /// when the method ID is looked up at run time, not at compile time.
-        /// </summary>
-        [Register(
-        "toLab",
-        "(Lcom/variable/color/Illuminants;Lcom/variable/color/Observer;)Lcom/variable/color/LabColor;",
-        "GetToLab_Lcom_variable_color_Illuminants_Lcom_variable_color_Observer_Handler")]
-        ILabColor ToLab(Illuminants p0, Observer p1);
-        #endregion
-    }
-
-    /// <summary>
     /// DoNotGenerateAcw stops a Java callable wrapper being generated, because the Java type
     /// already exists in the library. This class only wraps Java instances that already exist.
     /// </summary>

@@ -9,7 +9,7 @@ namespace Com.Variable.Util.Zip
 	/// generated, so the Java class must already exist in the bound library.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/variable/util/zip/ZipFileDownloadTask", DoNotGenerateAcw=true)]
-	public class ZipFileDownloadTask : global::Java.Lang.Object, global::Com.Variable.Util.Zip.ICancelableTask {
+	public class ZipFileDownloadTask : global::Java.Lang.Object, global::Com.Variable.Util.ICancelableTask {
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;
