@@ -178,7 +178,6 @@ namespace Xamarin.Forms.Platform.Android
             if (parts[0] == "type" && parts.Length >= 2 && int.TryParse(parts[1], out var entryLine) && LineAt(entryLine)?.Target is InputView input)
             {
                 input.Text = parts.Length == 3 ? parts[2] : string.Empty;
-                (input as Entry)?.SendCompleted();
                 return;
             }
 
@@ -316,8 +315,9 @@ namespace Xamarin.Forms.Platform.Android
                     return childLines;
                 }).ToList();
 
-                // Side-by-side simple views (text, buttons, pictures) read as one line.
-                if (!collectSwipes && groupLines.Count(l => l.Count > 0) > 1 && groupLines.All(l => l.Count <= 1) && group.All(c => !(c is Layout)))
+                // Side-by-side simple views (text, pictures, at most one button) read as one line.
+                if (!collectSwipes && groupLines.Count(l => l.Count > 0) > 1 && groupLines.All(l => l.Count <= 1) && group.All(c => !(c is Layout))
+                    && groupLines.SelectMany(l => l).Count(l => l.Target is Button || l.Target is InputView) <= 1)
                 {
                     var joined = groupLines.SelectMany(l => l).ToList();
                     var target = joined.FirstOrDefault(l => l.Target is Button || l.Target is InputView) ?? joined[0];

@@ -113,6 +113,24 @@ namespace Chameleon.Tests
         /// <summary>Taps the first line of the screen that holds the text.</summary>
         public void Tap(string screen, string text) => Send(LineOf(screen, text));
 
+        /// <summary>Picks a device type, and a connection method when one is named, in Settings; returns the Connect screen.</summary>
+        public string Choose(string deviceType, string connectionMethod = null)
+        {
+            Tap(WaitFor("Start by scanning"), "Settings");
+            Tap(WaitFor("Search settings"), "Device type");
+            Tap(WaitFor("Device type", deviceType), deviceType);
+            var settings = WaitFor("Device type:  " + deviceType);
+            if (connectionMethod != null)
+            {
+                Tap(settings, "Connection method");
+                Tap(WaitFor(connectionMethod), connectionMethod);
+                WaitFor("Connection method:  " + connectionMethod);
+            }
+
+            Send("back");
+            return WaitFor("Start by scanning");
+        }
+
         public string Output
         {
             get

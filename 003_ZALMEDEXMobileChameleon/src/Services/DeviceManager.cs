@@ -82,7 +82,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
             // Ci64 scans use a 10 degree observer under D50, every other device type uses 2
             // degrees under D65; AddMeasurement repeats this choice and both must stay in step.
             var observerType = device.DeviceType == DeviceType.WelrevanMini ? ObserverType.tenDeg : ObserverType.twoDeg;
-            var illuminant = device.DeviceType == DeviceType.WelrevanMini ? Illuminant.D50 : Illuminant.D65;
+            var illuminant = device.DeviceType == DeviceType.WelrevanMini ? Illuminant.D65 : Illuminant.D50;
 
             _mainViewModel.IsBusy = true;
             device.StartColorScan(observerType, illuminant, async (scan, ex) =>

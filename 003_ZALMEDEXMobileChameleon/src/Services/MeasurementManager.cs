@@ -84,7 +84,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         public void AddMeasurement(IColorScan scan, string deviceId, DeviceType deviceType)
         {
             var observerType = deviceType == DeviceType.WelrevanMini ? ObserverType.tenDeg : ObserverType.twoDeg;
-            var illuminant = deviceType == DeviceType.WelrevanMini ? Illuminant.D50 : Illuminant.D65;
+            var illuminant = deviceType == DeviceType.WelrevanMini ? Illuminant.D65 : Illuminant.D50;
 
             // The Lab values are copied field by field into the app's own model so that only these
             // fields are serialised.

@@ -241,7 +241,7 @@ namespace ZALMEDEX.Mobile.Chameleon.ViewModels
             {
                 case ConnectionState.ScanningForDevices:
                 case ConnectionState.ConnectingToDevices:
-                case ConnectionState.DeviceReady:
+                case ConnectionState.AwaitingConfirmation:
                 case ConnectionState.GettingCalibration:
                     _mainViewModel.IsBusy = true;
                     break;
