@@ -281,6 +281,10 @@ namespace Xamarin.Forms.Platform.Android
                     }
 
                     break;
+                case BoxView box when box.BackgroundColor.A > 0 && box.BackgroundColor != Color.White:
+                    // A coloured box on a white card is a colour swatch.
+                    lines.Add(new Line($"[swatch {box.BackgroundColor.ToHex().Replace("#FF", "#")}]", box));
+                    break;
                 case ItemsView items:
                     VisitItems(items, lines, collectSwipes);
                     break;

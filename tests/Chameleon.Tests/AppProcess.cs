@@ -23,7 +23,7 @@ namespace Chameleon.Tests
 
         public AppProcess(string dataDir, string apiBaseUrl = null)
         {
-            var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "AndroidHost.dll"))
+            var start = new ProcessStartInfo("dotnet", HostPath)
             {
                 RedirectStandardInput = true,
                 RedirectStandardOutput = true,
@@ -39,6 +39,22 @@ namespace Chameleon.Tests
             _process.BeginErrorReadLine();
         }
 
+        /// <summary>AndroidHost in its own build output (bin/Configuration/net10.0), as `dotnet run` starts it.</summary>
+        static string HostPath
+        {
+            get
+            {
+                var output = new DirectoryInfo(AppContext.BaseDirectory.TrimEnd(Path.DirectorySeparatorChar));
+                var root = output;
+                while (!File.Exists(Path.Combine(root.FullName, "Chameleon.sln")))
+                {
+                    root = root.Parent;
+                }
+
+                return Path.Combine(root.FullName, "stubs", "AndroidHost", "bin", output.Parent.Name, output.Name, "AndroidHost.dll");
+            }
+        }
+
         public static string NewDataDir() => Directory.CreateTempSubdirectory("chameleon").FullName;
 
         void OnLine(string line)
@@ -51,6 +67,7 @@ namespace Chameleon.Tests
                 }
 
                 _all.AppendLine(line);
+                Monitor.PulseAll(_screens);
                 if (line.StartsWith("=== "))
                 {
                     _current.Clear();
@@ -85,6 +102,25 @@ namespace Chameleon.Tests
                     if (left <= TimeSpan.Zero || _process.HasExited && !Monitor.Wait(_screens, 200))
                     {
                         throw new TimeoutException($"No screen with \"{string.Join("\", \"", texts)}\". Output:\n{_all}");
+                    }
+
+                    Monitor.Wait(_screens, left);
+                }
+            }
+        }
+
+        /// <summary>Waits until the app has printed the text anywhere (a line that is no screen).</summary>
+        public void WaitForOutput(string text)
+        {
+            var deadline = DateTime.UtcNow.AddSeconds(30);
+            lock (_screens)
+            {
+                while (!_all.ToString().Contains(text))
+                {
+                    var left = deadline - DateTime.UtcNow;
+                    if (left <= TimeSpan.Zero)
+                    {
+                        throw new TimeoutException($"No output \"{text}\". Output:\n{_all}");
                     }
 
                     Monitor.Wait(_screens, left);
