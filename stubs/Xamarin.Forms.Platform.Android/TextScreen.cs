@@ -209,7 +209,9 @@ namespace Xamarin.Forms.Platform.Android
 
             for (var element = target; element != null; element = element.Parent)
             {
-                if (element is View view && view.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
+                // A tappable view laid over this one (later in its layout) takes the touch first.
+                var view = element is View child ? TappableOver(child) ?? child : null;
+                if (view?.GestureRecognizers.OfType<TapGestureRecognizer>().FirstOrDefault() is TapGestureRecognizer tap)
                 {
                     SendTapped.Invoke(tap, new object[] { view });
                     return;
@@ -225,6 +227,19 @@ namespace Xamarin.Forms.Platform.Android
                     return;
                 }
             }
+        }
+
+        static View TappableOver(View view)
+        {
+            var area = ScreenArea(view);
+            if (!(view.Parent is Layout<View> layout) || area.Width <= 0 || area.Height <= 0)
+            {
+                return null;
+            }
+
+            var centre = area.Center;
+            return layout.Children.Skip(layout.Children.IndexOf(view) + 1).LastOrDefault(v =>
+                v.IsVisible && v.Opacity >= 0.01 && v.GestureRecognizers.OfType<TapGestureRecognizer>().Any() && ScreenArea(v).Contains(centre));
         }
 
         void Swipe(SwipeDirection direction)

@@ -40,7 +40,11 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
                 new Language {Name = "en", DisplayName = "English", NativeName = "English"}
             };
 
-            var manager = Strings.ResourceManager;
+            // A manager of its own, with the Designer's base name: the shared one also holds the
+            // sets it has fallen back to, which would list their cultures too.
+            var assemblyName = Strings.ResourceManager.BaseName;
+            var assembly = Assembly.GetAssembly(typeof(Strings));
+            var manager = new ResourceManager(assemblyName, assembly);
 
             foreach (var culture in cultures)
             {
