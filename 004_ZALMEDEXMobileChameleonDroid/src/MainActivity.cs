@@ -13,7 +13,7 @@ using ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android;
 
 namespace ZALMEDEX.Mobile.Chameleon.Droid
 {
-    [Activity(Label = "Chameleon", Theme = "@style/MainTheme", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
+    [Activity(Label = "Chameleon", MainLauncher = true, ConfigurationChanges = ConfigChanges.ScreenSize | ConfigChanges.Orientation)]
     public class MainActivity : FormsAppCompatActivity
     {
         /// <summary>
