@@ -290,9 +290,10 @@ namespace Xamarin.Forms.Platform.Android
                     lines.Add(new Line(toggle.IsToggled ? "(on)" : "(off)", toggle));
                     break;
                 case Image image:
-                    if (image.Source is FileImageSource file)
+                    var picture = PictureName(image.Source);
+                    if (picture != null)
                     {
-                        lines.Add(new Line($"[image {file.File}]", image));
+                        lines.Add(new Line($"[image {picture}]", image));
                     }
 
                     break;
@@ -386,6 +387,38 @@ namespace Xamarin.Forms.Platform.Android
                     lines.Add(new Line("[item]", itemView));
                 }
             }
+        }
+
+        /// <summary>A file's name, or the file part of an embedded resource's name (held by the stream's loader).</summary>
+        static string PictureName(ImageSource source)
+        {
+            if (source is FileImageSource file)
+            {
+                return file.File;
+            }
+
+            var resource = source is StreamImageSource stream ? ResourceName(stream.Stream?.Target, 3) : null;
+            return resource == null ? null : string.Join(".", resource.Split('.').Reverse().Take(2).Reverse());
+        }
+
+        static string ResourceName(object closure, int depth)
+        {
+            if (closure == null || depth == 0)
+            {
+                return null;
+            }
+
+            foreach (var field in closure.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+            {
+                var value = field.GetValue(closure);
+                var name = value as string ?? ResourceName((value as Delegate)?.Target, depth - 1);
+                if (name != null)
+                {
+                    return name;
+                }
+            }
+
+            return null;
         }
 
         /// <summary>A later opaque sibling that covers a view hides it.</summary>

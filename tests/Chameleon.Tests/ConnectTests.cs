@@ -55,7 +55,7 @@ namespace Chameleon.Tests
             using var app = new AppProcess(AppProcess.NewDataDir());
             app.Tap(app.Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
 
-            app.WaitFor("Scanning for Nearby Welrevan", "[image spinner.png]");
+            app.WaitFor("Scanning for Nearby Welrevan", "[image simulateddevice_busy.png]", "[image spinner.png]");
             var ready = app.WaitFor("Welrevan Connected", "[ Scan ]");
             Assert.DoesNotContain("spinner", ready);
         }
@@ -88,7 +88,7 @@ namespace Chameleon.Tests
             app.Tap(app.Choose("Simulator"), "[ Connect ]");
             app.Tap(app.WaitFor("Scanning Complete (2 Found)"), "ABCD-1234");
 
-            app.Tap(app.WaitFor("Needs Calibration", "[ Calibrate ]"), "[ Calibrate ]");
+            app.Tap(app.WaitFor("[image simulateddevice_connected.png]  Needs Calibration", "[ Calibrate ]"), "[ Calibrate ]");
             app.Tap(app.WaitFor("Muse Connected", "[ Scan ]"), "[ Scan ]");
 
             // No colour-bank server answers here: the app's own failure path follows.
