@@ -3,6 +3,8 @@ using System.Collections.Concurrent;
 using System.Linq;
 using System.Threading.Tasks;
 using Xunit;
+using ZALMEDEX.Mobile.Chameleon.Helpers;
+using ZALMEDEX.Mobile.Chameleon.Services;
 using ZALMEDEX.Mobile.DeviceConnector;
 using ZALMEDEX.Mobile.DeviceConnector.Interfaces;
 
@@ -12,7 +14,7 @@ namespace Chameleon.Tests
     {
         // Every connector listens to the static SDK events for the type it last connected, so the
         // tests share one, as the app does.
-        static readonly MemoryStorage Storage = new MemoryStorage();
+        static readonly LocalStorageHelper Storage = new LocalStorageHelper(new SettingsService());
         static readonly Lazy<DeviceConnector> Shared = new Lazy<DeviceConnector>(() =>
         {
             var connector = new DeviceConnector();

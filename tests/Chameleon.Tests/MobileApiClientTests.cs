@@ -8,6 +8,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Xunit;
 using ZALMEDEX.Mobile.APIClient;
+using ZALMEDEX.Mobile.Chameleon.Helpers;
 using ZALMEDEX.Mobile.Models;
 using ZALMEDEX.Mobile.Models.BankSearch;
 
@@ -51,7 +52,7 @@ namespace Chameleon.Tests
             Environment.SetEnvironmentVariable("ZALMEDEX_API_BASE_URL", $"http://127.0.0.1:{port}/");
             try
             {
-                var client = new MobileApiClient(new PlainHttpClientFactory()) { ApiKey = "key" };
+                var client = new MobileApiClient(new SimpleHttpClientFactory()) { ApiKey = "key" };
                 var result = await client.LabBankSearchAsync(new List<LabCoordinate> { new LabCoordinate(45, "2", 50, 1, 2) },
                     FormulaType.Solid, InstrumentType.WelrevanMini, 10, 5, new List<int> { 1502 }, new List<string>());
 
