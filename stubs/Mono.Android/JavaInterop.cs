@@ -608,8 +608,7 @@ namespace Android.Runtime
             var type = typeof(T);
             if (type.IsInterface || type.IsAbstract)
             {
-                var invokerName = type.IsInterface ? type.FullName + "Invoker" : type.FullName + "Invoker";
-                type = type.Assembly.GetType(invokerName) ?? throw new Java.Lang.ClassCastException($"No peer type for {typeof(T)}");
+                type = type.Assembly.GetType(type.FullName + "Invoker") ?? throw new Java.Lang.ClassCastException($"No peer type for {typeof(T)}");
             }
 
             return (T)Activator.CreateInstance(type, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { handle, transfer }, null);
