@@ -167,6 +167,13 @@ namespace Chameleon.Tests
             return WaitFor("Start by scanning");
         }
 
+        /// <summary>Connects the simulated Welrevan by strongest signal; returns the ready Connect screen.</summary>
+        public string ConnectSimulatedWelrevan()
+        {
+            Tap(Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
+            return WaitFor("Welrevan Connected", "[ Scan ]");
+        }
+
         public string Output
         {
             get

@@ -8,8 +8,7 @@ namespace Chameleon.Tests
     {
         static string ConnectAndOpenSettings(AppProcess app)
         {
-            app.Tap(app.Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
-            app.Tap(app.WaitFor("Welrevan Connected", "[ Scan ]"), "Settings");
+            app.Tap(app.ConnectSimulatedWelrevan(), "Settings");
             return app.WaitFor("Connected device");
         }
 

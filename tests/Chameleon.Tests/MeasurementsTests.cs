@@ -19,8 +19,7 @@ namespace Chameleon.Tests
             var dataDir = AppProcess.NewDataDir();
             using (var app = new AppProcess(dataDir, _server.Url))
             {
-                app.Tap(app.Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
-                app.Tap(app.WaitFor("Welrevan Connected", "[ Scan ]"), "[ Scan ]");
+                app.Tap(app.ConnectSimulatedWelrevan(), "[ Scan ]");
                 app.Tap(app.WaitFor("Showing all candidates."), "Measurements");
                 app.Tap(app.WaitFor("Recent measurements", "Saved measurements"), "[ Scan ]");
                 var recent = app.WaitFor("[4] [swatch #");

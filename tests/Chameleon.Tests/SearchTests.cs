@@ -37,8 +37,7 @@ namespace Chameleon.Tests
 
         string ScanAndSearch(AppProcess app)
         {
-            app.Tap(app.Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
-            app.Tap(app.WaitFor("Welrevan Connected", "[ Scan ]"), "[ Scan ]");
+            app.Tap(app.ConnectSimulatedWelrevan(), "[ Scan ]");
             return app.WaitFor("Showing all candidates.");
         }
 

@@ -24,8 +24,7 @@ namespace Chameleon.Tests
             Assert.Contains("\"SettingsSelectedProducts\": \"182\"", File.ReadAllText(Path.Combine(dataDir, "preferences.json")));
 
             app.Send("back");
-            app.Tap(app.Choose("Simulator", "Simulated Welrevan Strongest Signal"), "[ Connect ]");
-            app.Tap(app.WaitFor("Welrevan Connected", "[ Scan ]"), "[ Scan ]");
+            app.Tap(app.ConnectSimulatedWelrevan(), "[ Scan ]");
             var results = app.WaitFor("Showing candidates with selected products.");
             Assert.Contains("Marigold", results);
             Assert.DoesNotContain("Sunset Orange", results);
