@@ -40,7 +40,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
                 }
 
                 // return to the ConnectView, and then execute the pressed button
-                return _navigation.GoBackToAsync(typeof(ConnectViewModel)).ContinueWith(_ => _navigation.OnDeviceButtonPressedAsync());
+                return GoBackAndReplayButtonAsync();
             }
             else if (device.HasCalibration)
             {
@@ -52,6 +52,12 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
             }
 
             return Task.CompletedTask;
+        }
+
+        async Task GoBackAndReplayButtonAsync()
+        {
+            await _navigation.GoBackToAsync(typeof(ConnectViewModel));
+            await _navigation.OnDeviceButtonPressedAsync();
         }
 
         void StartCalibration(IDevice device, Action onCalibratedCompletion)
