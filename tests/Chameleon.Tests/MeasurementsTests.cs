@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
@@ -41,6 +42,10 @@ namespace Chameleon.Tests
                 Assert.Equal(0, Items(app.WaitFor("Recent measurements")));
                 app.Quit();
             }
+
+            // A stored list that is null leaves the other list readable.
+            var stored = Path.Combine(dataDir, "measurements.json");
+            File.WriteAllText(stored, File.ReadAllText(stored).Replace("\"RecentMeasurements\":[]", "\"RecentMeasurements\":null"));
 
             using var restarted = new AppProcess(dataDir, _server.Url);
             restarted.Tap(restarted.WaitFor("Start by scanning", "Measurements"), "Measurements");

@@ -21,6 +21,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         readonly IDeviceConnector _deviceConnector;
         readonly ILocalStorageHelper _localStorageHelper;
         string _filename;
+        bool _readFailed;
 
         Measurement _selectedMeasurement;
         public Measurement SelectedMeasurement { get => _selectedMeasurement; set => SetProperty(ref _selectedMeasurement, value); }
@@ -176,6 +177,10 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         {
             lock (RecentMeasurements)
             {
+                // A file that failed to read is left untouched so its contents are kept.
+                if (_readFailed)
+                    return;
+
                 try
                 {
                     var storage = new Measurements
@@ -203,15 +208,16 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
                 var storage = !File.Exists(Filename) ? new Measurements() : JsonConvert.DeserializeObject<Measurements>(File.ReadAllText(Filename));
                 lock (RecentMeasurements)
                 {
-                    RecentMeasurements.CopyFrom(storage.RecentMeasurements);
-                    SavedMeasurements.CopyFrom(storage.SavedMeasurements);
+                    RecentMeasurements.CopyFrom(storage.RecentMeasurements ?? new List<Measurement>());
+                    SavedMeasurements.CopyFrom(storage.SavedMeasurements ?? new List<Measurement>());
                 }
                 UpdateFriendlyNames();
             }
-            catch
+            catch (Exception e)
             {
                 lock (RecentMeasurements)
                 {
+                    _readFailed = e is IOException;
                     RecentMeasurements.Clear();
                     SavedMeasurements.Clear();
                 }
