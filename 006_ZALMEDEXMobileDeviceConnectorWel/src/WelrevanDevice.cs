@@ -100,12 +100,13 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
         /// <summary>
         /// Only D50 with a 2 degree observer (mode 1) and D65 with a 10 degree observer (mode 2)
         /// are accepted. Other combinations report through the completion and never throw. With no
-        /// connection the completion is never called.
+        /// connection the completion reports an error.
         /// </summary>
         public void StartColorScan(ObserverType observer, Illuminant illuminant, Action<IColorScan, System.Exception> completion)
         {
             if (_device == null)
             {
+                completion(null, new InvalidOperationException("Device is not connected"));
                 return;
             }
 
@@ -181,6 +182,9 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
             // and the version, model and manufacturer properties return null.
             _device.Dispose();
             _device = null;
+            var pendingScan = _colorScanCompletion;
+            _colorScanCompletion = null;
+            pendingScan?.Invoke(null, new InvalidOperationException("Device disconnected"));
             State = WelrevanDeviceState.Disconnected;
         }
 
