@@ -122,10 +122,16 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Welrevan.Android
                 }
 
                 // The strongest device that is not API locked is chosen. If every device is locked
-                // the result is null, and nothing connects even though the state says Connecting.
+                // the state is reported as DeviceIncompatible and nothing connects.
                 var mostNearDevice = DiscoveredDevices
                         .OrderByDescending(d => d.SignalStrength)
                         .FirstOrDefault(d => !((d as WelrevanDevice)?.IsApiLocked ?? true)) as WelrevanDevice;
+
+                if (mostNearDevice is null)
+                {
+                    ConnectionState = WelrevanConnectionState.DeviceIncompatible;
+                    return;
+                }
 
                 ConnectionState = WelrevanConnectionState.ConnectingToDevice;
                 DiscoveredDevices.Clear();
