@@ -55,6 +55,14 @@ namespace Android.Bluetooth
     public sealed class BluetoothGatt : Java.Lang.Object
     {
         public bool ReadRemoteRssi() => false;
+
+        public void Disconnect()
+        {
+        }
+
+        public void Close()
+        {
+        }
     }
 
     public abstract class BluetoothGattCallback : Java.Lang.Object

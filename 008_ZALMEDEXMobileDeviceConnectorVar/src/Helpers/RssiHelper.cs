@@ -19,7 +19,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android.Helpers
 				return 0;
 			}
 
-			device.ConnectGatt(Application.Context, false, this);
+			var gatt = device.ConnectGatt(Application.Context, false, this);
 			var start = DateTime.UtcNow;
 			do
 			{
@@ -32,6 +32,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android.Helpers
 				// Timeout after 2s
 			} while (DateTime.UtcNow.Subtract(start).TotalSeconds < 2);
 			// Returns 0 when no reading arrived within roughly 2 s, checked every 100 ms.
+			gatt?.Disconnect();
+			gatt?.Close();
 			return _rssi;
 		}
 
