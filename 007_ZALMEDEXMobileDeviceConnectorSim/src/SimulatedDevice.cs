@@ -53,7 +53,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
     public event PropertyChangedEventHandler? PropertyChanged;
 
     /// <summary>
-    /// The device type (always Ultra for simulated devices)
+    /// The device type (always Simulator for simulated devices)
     /// </summary>
     public DeviceType DeviceType => DeviceType.Simulator;
 
@@ -121,7 +121,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
     public SimulatedDevice(DeviceType simulatedDeviceType)
     {
         SimulatedDeviceType = simulatedDeviceType;
-        // Assistant devices start uncalibrated, so StartCalibration is needed before
+        // Color Muse devices start uncalibrated, so StartCalibration is needed before
         // HasCalibration turns true; every other type starts calibrated.
         HasCalibration = simulatedDeviceType != DeviceType.ColorMuse;
         BatteryState = new SimulatedBatteryState();
@@ -168,7 +168,7 @@ public sealed class SimulatedDevice : Interfaces.IDevice, INotifyPropertyChanged
             // These checks mirror the combinations SimulatedLabColor accepts; if the two drift
             // apart, a scan that passes here throws in the colour constructor.
             case DeviceType.ColorMuse:
-                // Assistant only supports 2-degree observer and D50 illuminant
+                // Color Muse only supports 2-degree observer and D50 illuminant
                 if (observer != ObserverType.twoDeg)
                 {
                     // Failures are reported only through the callback and happen before any delay,

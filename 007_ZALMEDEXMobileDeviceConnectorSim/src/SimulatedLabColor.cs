@@ -161,7 +161,7 @@ public class SimulatedLabColor : Interfaces.ILabColor
             && observer == ObserverType.twoDeg
             && illuminant == Illuminant.D50)
         {
-            // Example: an Assistant scan with a 2-degree observer and D50 gives L 70.15, a* 37.38,
+            // Example: a Color Muse scan with a 2-degree observer and D50 gives L 70.15, a* 37.38,
             // b* 61.44 and display RGB (250, 142, 56).
             L = SimColorMuseL;
             A = SimColorMuseA;
@@ -219,7 +219,7 @@ public class SimulatedLabColor : Interfaces.ILabColor
         }
         else
         {
-            // Every other combination throws, including an Assistant under D65 and a Mini whose
+            // Every other combination throws, including a Color Muse under D65 and a Mini whose
             // observer does not match its illuminant.
             throw new NotSupportedException();
         }

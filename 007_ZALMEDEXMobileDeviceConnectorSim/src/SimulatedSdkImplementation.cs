@@ -112,7 +112,7 @@ public sealed class SimulatedSdkImplementation : ISimulatedSdk
         // Wire device connection events
         _connectedDevice.ConnectionStateChanged += (_, args) => { ConnectionStateChanged?.Invoke(this, args); };
         
-        // For ColorMuse devices (Assistant type), simulate calibration flow
+        // For ColorMuse devices, simulate calibration flow
         if (simulatedDevice.SimulatedDeviceType == DeviceType.ColorMuse)
         {
             // Raise connected event

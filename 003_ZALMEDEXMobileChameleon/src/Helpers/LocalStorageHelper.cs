@@ -80,7 +80,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         #region Methods
 
         /// <summary>
-        /// Keys combine the device type name and id, for example "FN::Cr400::" followed by the id,
+        /// Keys combine the device type name and id, for example "FN::WelrevanMini::" followed by the id,
         /// so the same id under two types gets separate names.
         /// </summary>
         private static string CreateFriendlyNameKey(DeviceType deviceType, string id) =>

@@ -85,8 +85,8 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
 
         void StartColorScan(IDevice device, Action onColorScanCompletion)
         {
-            // Ci64 scans use a 10 degree observer under D50, every other device type uses 2
-            // degrees under D65; AddMeasurement repeats this choice and both must stay in step.
+            // Welrevan Mini scans use a 10 degree observer under D65, every other device type uses 2
+            // degrees under D50; AddMeasurement repeats this choice and both must stay in step.
             var observerType = device.DeviceType == DeviceType.WelrevanMini ? ObserverType.tenDeg : ObserverType.twoDeg;
             var illuminant = device.DeviceType == DeviceType.WelrevanMini ? Illuminant.D65 : Illuminant.D50;
 

@@ -243,7 +243,7 @@ namespace ZALMEDEX.Mobile.Chameleon.Services
         void UpdateFriendlyNameInMeasurement(Measurement measurement)
         {
             // Label is the connector's type name, or the enum name for unknown types, followed by
-            // " - " and the friendly name when one is set; for example "Ci64 - Bench".
+            // " - " and the friendly name when one is set; for example "Welrevan Mini - Bench".
             var deviceTypeName = DeviceTypeNames.ContainsKey(measurement.LabColor.DeviceType) ? DeviceTypeNames[measurement.LabColor.DeviceType] : measurement.LabColor.DeviceType.ToString();
             if (!string.IsNullOrWhiteSpace(measurement.DeviceId))
             {
