@@ -64,10 +64,9 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             Device?.RequestColorScan(this, this);
         }
 
-        public void OnCalibrationResult(IColorInstrument p0, bool p1)
+        public void OnCalibrationResult(IColorInstrument p0, bool result)
         {
-            DebugHelper.WriteLine($"Variable.Android: Calibration result: {p1}");
-            var result = p1;
+            DebugHelper.WriteLine($"Variable.Android: Calibration result: {result}");
 
             // Raised by hand because the auto property does not notify on change.
             HasCalibration = result;
@@ -77,11 +76,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             _calibrationCompletion = null;
         }
 
-        public void OnColorCapture(IColorInstrument p0, Com.Variable.Color.IColorScan p1)
+        public void OnColorCapture(IColorInstrument device, Com.Variable.Color.IColorScan scan)
         {
-            var device = p0;
-            var scan = p1;
-
             if (scan == null)
             {
                 return;
@@ -93,7 +89,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             {
                 // This is a calibration scan
                 DebugHelper.WriteLine("Variable.Android: Calibration scan completed");
-                p0.SetCalibrationScans(new System.Collections.ObjectModel.Collection<Com.Variable.Color.IColorScan>{scan}, this, this);
+                device.SetCalibrationScans(new System.Collections.ObjectModel.Collection<Com.Variable.Color.IColorScan>{scan}, this, this);
             }
             else
             {
@@ -101,7 +97,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
                 DebugHelper.WriteLine("Variable.Android: Color scan completed");
                 // With no pending request, such as a button-started capture, the scan is
                 // discarded.
-                _colorScanCompletion?.Invoke(new VariableColorScan(p1, DeviceType.ColorMuse), null);
+                _colorScanCompletion?.Invoke(new VariableColorScan(scan, DeviceType.ColorMuse), null);
                 _colorScanCompletion = null;
             }
         }

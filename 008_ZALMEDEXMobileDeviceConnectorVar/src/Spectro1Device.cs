@@ -67,10 +67,9 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             Device?.RequestColorScan(this, this);
         }
 
-        public void OnCalibrationResult(IColorInstrument p0, bool p1)
+        public void OnCalibrationResult(IColorInstrument p0, bool result)
         {
-            DebugHelper.WriteLine($"Variable.Android: Calibration result: {p1}");
-            var result = p1;
+            DebugHelper.WriteLine($"Variable.Android: Calibration result: {result}");
 
             // Raised by hand because HasCalibration is an auto property with no change
             // notification of its own.
@@ -88,11 +87,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             DebugHelper.WriteLine("Variable.Android: Color Capture completed");
         }
 
-        public void OnSpectrumCapture(IColorInstrument p0, Com.Variable.Color.IColorScan p1)
+        public void OnSpectrumCapture(IColorInstrument device, Com.Variable.Color.IColorScan scan)
         {
-            var device = p0;
-            var scan = p1;
-
             if (scan == null)
             {
                 return;
@@ -104,7 +100,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             {
                 // This is a calibration scan
                 DebugHelper.WriteLine("Variable.Android: Calibration scan completed");
-                p0.SetCalibrationScans(new System.Collections.ObjectModel.Collection<Com.Variable.Color.IColorScan>{ scan}, this, this);
+                device.SetCalibrationScans(new System.Collections.ObjectModel.Collection<Com.Variable.Color.IColorScan>{ scan}, this, this);
             }
             else
             {
@@ -112,7 +108,7 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
                 DebugHelper.WriteLine("Variable.Android: Color scan completed");
                 // Without a pending scan request, such as a capture from the hardware button, the
                 // result is dropped.
-                _colorScanCompletion?.Invoke(new VariableColorScan(p1, DeviceType.Spectro1), null);
+                _colorScanCompletion?.Invoke(new VariableColorScan(scan, DeviceType.Spectro1), null);
                 _colorScanCompletion = null;
             }
         }

@@ -142,10 +142,8 @@ namespace ZALMEDEX.Mobile.DeviceConnector.Variable.Android
             Device?.Disconnect();
         }
 
-        public void OnBatteryLevel(IColorInstrument p0, int p1, double p2)
+        public void OnBatteryLevel(IColorInstrument p0, int percentage, double volts)
         {
-            var percentage = p1;
-            var volts = p2;
             DebugHelper.WriteLine($"Variable.Android: Battery now at {percentage}%");
             BatteryState = new VariableBatteryState(percentage, volts);
         }
