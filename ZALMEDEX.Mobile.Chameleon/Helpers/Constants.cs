@@ -36,16 +36,16 @@ namespace ZALMEDEX.Mobile.Chameleon.Helpers
         /// Each cast assumes the keyed resource exists and holds a Color; a missing or differently
         /// typed entry throws on first use of Constants.
         /// </summary>
-        internal static readonly Color ColorANDarkBlue = (Color) ((App) Application.Current).Resources["ANDarkBlue"];
-        internal static readonly Color ColorANGrayBlue = (Color) ((App) Application.Current).Resources["ANGrayBlue"];
-        internal static readonly Color ColorANGray = (Color) ((App) Application.Current).Resources["ANGray"];
-        internal static readonly Color ColorANLightBlue = (Color) ((App) Application.Current).Resources["ANLightBlue"];
-        internal static readonly Color ColorANPaleGrayBlue = (Color) ((App) Application.Current).Resources["ANPaleGrayBlue"];
-        internal static readonly Color ColorANPaleGray = (Color) ((App) Application.Current).Resources["ANPaleGray"];
-        internal static readonly Color ColorANPurple = (Color) ((App) Application.Current).Resources["ANPurple"];
-        internal static readonly Color ColorANViolet = (Color) ((App) Application.Current).Resources["ANViolet"];
-        internal static readonly Color ColorANRed = (Color) ((App) Application.Current).Resources["ANRed"];
-        internal static readonly Color ColorANOrange = (Color) ((App) Application.Current).Resources["ANOrange"];
-        internal static readonly Color ColorANGreen = (Color) ((App) Application.Current).Resources["ANGreen"];
+        internal static readonly Color ColorANDarkBlue = (Color) Application.Current.Resources["ANDarkBlue"];
+        internal static readonly Color ColorANGrayBlue = (Color) Application.Current.Resources["ANGrayBlue"];
+        internal static readonly Color ColorANGray = (Color) Application.Current.Resources["ANGray"];
+        internal static readonly Color ColorANLightBlue = (Color) Application.Current.Resources["ANLightBlue"];
+        internal static readonly Color ColorANPaleGrayBlue = (Color) Application.Current.Resources["ANPaleGrayBlue"];
+        internal static readonly Color ColorANPaleGray = (Color) Application.Current.Resources["ANPaleGray"];
+        internal static readonly Color ColorANPurple = (Color) Application.Current.Resources["ANPurple"];
+        internal static readonly Color ColorANViolet = (Color) Application.Current.Resources["ANViolet"];
+        internal static readonly Color ColorANRed = (Color) Application.Current.Resources["ANRed"];
+        internal static readonly Color ColorANOrange = (Color) Application.Current.Resources["ANOrange"];
+        internal static readonly Color ColorANGreen = (Color) Application.Current.Resources["ANGreen"];
     }
 }
